@@ -1,0 +1,6 @@
+public class friendDetail
+{
+	public string name;
+	public string job;
+	public string level;
+}
