@@ -18,10 +18,8 @@ public class Friend : MonoBehaviour
 	}
 
 	public void DataInject(friendDetail detail) {
-		nameLebel.text = detail.name;
-		// An unknown job code throws here, after the name is set but before the level, leaving the
-		// entry half-filled.
 		SetLabelColorByJobCode (job, detail.job);
+		nameLebel.text = detail.name;
 		level.text = detail.level;
 	}
 

@@ -21,4 +21,12 @@ public class FriendTests
 		friend.ShowCheck (true);
 		Assert.True (friend.toggle.gameObject.activeSelf);
 	}
+
+	[Fact]
+	public void DataInjectWithAnUnknownJobLeavesTheName ()
+	{
+		friend.nameLebel.text = "Li";
+		Assert.Throws<System.Exception> (() => friend.DataInject (new friendDetail { name = "Wu", job = "999" }));
+		Assert.Equal ("Li", friend.nameLebel.text);
+	}
 }
